@@ -255,8 +255,8 @@ namespace HTakip
                     this.siparisGrid.Rows[rowId].Cells["aciklama"].Value = row["siparis_aciklama"];
                     this.siparisGrid.Rows[rowId].Cells["not"].Value = notlar;
                     this.siparisGrid.Rows[rowId].Cells["siparis_sofor"].Value = row["personel_ad"];
-                    this.siparisGrid.Rows[rowId].Cells["siparis_tarihi"].Value = Convert.ToDateTime(row["siparis_alim"].ToString()).ToShortTimeString();
-                    this.siparisGrid.Rows[rowId].Cells["teslim_tarihi"].Value = ((row["siparis_teslim"].ToString().Length > 0) ? Convert.ToDateTime(row["siparis_teslim"].ToString()).ToShortTimeString() : "--");
+                    this.siparisGrid.Rows[rowId].Cells["siparis_tarihi"].Value = Convert.ToDateTime(row["siparis_alim"].ToString()).ToShortDateString();
+                    this.siparisGrid.Rows[rowId].Cells["teslim_tarihi"].Value = ((row["siparis_teslim"].ToString().Length > 0) ? Convert.ToDateTime(row["siparis_teslim"].ToString()).ToShortDateString() : "--");
                     this.siparisGrid.Rows[rowId].Cells["mahalle"].Value = row["mahalle"].ToString();
                     this.siparisGrid.Rows[rowId].Cells["cid"].Value = row["cariid"];
                 }
@@ -405,28 +405,28 @@ namespace HTakip
         {
             int[] tarih = this.globe.tarihBol(dateSiparis.Text);
             DateTime date = new DateTime(tarih[0], tarih[1], tarih[2]);
-            dateSiparis.Text = date.AddDays(-1).ToString();
+            dateSiparis.Value = date.AddDays(-1);
         }
 
         private void btnSiparisSonraki_Click(object sender, EventArgs e)
         {
             int[] tarih = globe.tarihBol(dateSiparis.Text);
             DateTime date = new DateTime(tarih[0],tarih[1],tarih[2]);
-            dateSiparis.Text = date.AddDays(1).ToString();
+            dateSiparis.Value = date.AddDays(1);
         }
 
         private void btnTeslimOnceki_Click(object sender, EventArgs e)
         {
             int[] tarih = globe.tarihBol(this.dateTeslim.Text);
             DateTime date = new DateTime(tarih[0], tarih[1], tarih[2]);
-            dateTeslim.Text = date.AddDays(-1).ToString();
+            dateTeslim.Value = date.AddDays(-1);
         }
 
         private void btnTeslimSonraki_Click(object sender, EventArgs e)
         {
             int[] tarih = globe.tarihBol(this.dateTeslim.Text);
             DateTime date = new DateTime(tarih[0], tarih[1], tarih[2]);
-            this.dateTeslim.Text = date.AddDays(1).ToString();
+            this.dateTeslim.Value = date.AddDays(1);
         }
 
         private void dateSiparis_ValueChanged(object sender, EventArgs e)
@@ -1265,7 +1265,6 @@ namespace HTakip
             this.sgChecked.Name = "sgChecked";
             this.sgChecked.Resizable = DataGridViewTriState.False;
             this.sgChecked.TrueValue = "";
-            this.sgChecked.Visible = false;
             this.sgChecked.Width = 30;
             // 
             // icon_tahsilat_durumu

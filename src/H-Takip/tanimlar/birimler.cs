@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using HTakip.tools;
 using MySql.Data.MySqlClient;
 
 #endregion

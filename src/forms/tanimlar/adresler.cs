@@ -412,7 +412,6 @@ namespace HTakip.tanimlar
                 }
 
                 loadComboData(table, condition, combo);
-                combo.SelectedIndex = 0;
                 if (txtPrice != null)
                 {
                     txtPrice.Text = "";

@@ -312,6 +312,7 @@ namespace HTakip.tanimlar
             this.cmbGroupName.BorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.cmbGroupName.FilterRule = null;
             this.cmbGroupName.FormattingEnabled = true;
+            this.cmbGroupName.Items.AddRange(new object[] { "Ürün Notları" });
             this.cmbGroupName.Location = new System.Drawing.Point(116, 56);
             this.cmbGroupName.Name = "cmbGroupName";
             this.cmbGroupName.PropertySelector = null;
@@ -327,6 +328,7 @@ namespace HTakip.tanimlar
             this.cmbModulName.BorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
             this.cmbModulName.FilterRule = null;
             this.cmbModulName.FormattingEnabled = true;
+            this.cmbModulName.Items.AddRange(new object[] { "Paketleme" });
             this.cmbModulName.Location = new System.Drawing.Point(116, 83);
             this.cmbModulName.Name = "cmbModulName";
             this.cmbModulName.PropertySelector = null;

@@ -1,13 +1,7 @@
 namespace HTakip
 {
-    public class ComboboxItem
+    //Text ile gösterilip bulunan, Value taşıyan liste öğesi
+    public class ComboboxItem : KControl.ListBoxItem
     {
-        public string Text { get; set; }
-        public object Value { get; set; }
-
-        public override string ToString()
-        {
-            return Text;
-        }
     }
 }

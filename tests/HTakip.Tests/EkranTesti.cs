@@ -51,6 +51,12 @@ namespace HTakip.Tests
             return tarih.ToString("yyyy-MM-dd");
         }
 
+        //Tablonun satırları: her satırda verilen kolonların değerleri boşlukla birleşik
+        protected static string[] satirlar(DataGridView grid, params string[] kolonlar)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", kolonlar.Select(k => r.Cells[k].Value))).ToArray();
+        }
+
         protected int sofor(string ad)
         {
             return ekle("INSERT INTO personel (personel_ad, personel_departman) VALUES ('" + ad + "', 4)");

@@ -8,11 +8,6 @@ namespace HTakip.Tests
 {
     public class RaporTestleri : EkranTesti
     {
-        private static string[] satirlar(DataGridView grid, params string[] kolonlar)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", kolonlar.Select(k => r.Cells[k].Value))).ToArray();
-        }
-
         [Fact]
         public void Alinacak_siparisler_gunun_secili_sofore_ait_siparislerini_saat_ve_yerinde_hizmetleriyle_basar()
         {

@@ -33,11 +33,6 @@ namespace HTakip.Tests
             alan<CheckBox>(ekran, kutu).Checked = true;
         }
 
-        private string[] listelenen(string kolon = "siparis_no")
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[kolon].Value.ToString()).ToArray();
-        }
-
         //Onay kutusuna fareyle tıklar, kullanıcının yaptığı gibi
         private void isaretle(int satir)
         {
@@ -62,14 +57,14 @@ namespace HTakip.Tests
             soforler.SelectedIndex = soforler.FindStringExact("Ali");
 
             tikla("btnListele");
-            Assert.Equal(new[] { "1" }, listelenen());
+            Assert.Equal(new[] { "1" }, satirlar(grid, "siparis_no"));
             Assert.Equal(bugun.ToShortDateString(), grid.Rows[0].Cells["teslim_tarihi"].Value);
             Assert.Equal("1", alan<Label>(ekran, "lblSiparisToplam").Text);
             Assert.False(alan<Label>(ekran, "lblVeriUyari").Visible);
 
             alan<DateTimePicker>(ekran, "dateTeslim").Value = bugun.AddDays(2);
             tikla("btnListele");
-            Assert.Empty(listelenen());
+            Assert.Empty(satirlar(grid, "siparis_no"));
             Assert.Equal("0", alan<Label>(ekran, "lblSiparisToplam").Text);
             Assert.True(alan<Label>(ekran, "lblVeriUyari").Visible);
         }
@@ -86,11 +81,11 @@ namespace HTakip.Tests
             tikla("btnSiparisSonraki");
             Assert.Equal(bugun.AddDays(1), alan<DateTimePicker>(ekran, "dateSiparis").Value.Date);
             tikla("btnListele");
-            Assert.Equal(new[] { "1" }, listelenen());
+            Assert.Equal(new[] { "1" }, satirlar(grid, "siparis_no"));
 
             tikla("btnSiparisOnceki");
             tikla("btnListele");
-            Assert.Equal(new[] { "2" }, listelenen());
+            Assert.Equal(new[] { "2" }, satirlar(grid, "siparis_no"));
 
             tikla("btnTeslimSonraki");
             tikla("btnTeslimSonraki");
@@ -145,7 +140,7 @@ namespace HTakip.Tests
             tikla("btnSaveDriver");
 
             Assert.Equal(new[] { veli.ToString(), veli.ToString(), "" }, id.Select(s => deger("SELECT teslim_sofor FROM siparis WHERE id=" + s)).ToArray());
-            Assert.Equal(new[] { "Veli", "Veli", "Ali" }, listelenen("siparis_sofor"));
+            Assert.Equal(new[] { "Veli", "Veli", "Ali" }, satirlar(grid, "siparis_sofor"));
         }
 
         [Fact]
@@ -164,7 +159,7 @@ namespace HTakip.Tests
             tikla("btnSelectedReady");
 
             Assert.Equal(new[] { "100", "1", "100" }, id.Select(s => deger("SELECT siparis_durum FROM siparis WHERE id=" + s)).ToArray());
-            Assert.Equal(new[] { "2" }, listelenen());
+            Assert.Equal(new[] { "2" }, satirlar(grid, "siparis_no"));
         }
 
         [Fact]

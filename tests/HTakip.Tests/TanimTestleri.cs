@@ -9,11 +9,6 @@ namespace HTakip.Tests
 {
     public class TanimTestleri : EkranTesti
     {
-        private static string[] satirlar(DataGridView grid, params int[] kolonlar)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", kolonlar.Select(k => r.Cells[k].Value))).ToArray();
-        }
-
         [Fact]
         public void Notlar_yeni_duzenle_modul_filtresi_ve_sil()
         {
@@ -31,18 +26,18 @@ namespace HTakip.Tests
 
             ListBox moduller = alan<ListBox>(ekran, "modulListe");
             moduller.SelectedIndex = moduller.FindStringExact("Paketleme");
-            Assert.Equal(new[] { "Kenar dikişi" }, satirlar(grid, 1));
+            Assert.Equal(new[] { "Kenar dikişi" }, satirlar(grid, "note_text"));
 
             grid.CurrentCell = grid.Rows[0].Cells[1];
             alan<Button>(ekran, "duzenlekaydet").PerformClick();
             alan<TextBox>(ekran, "txtDescription").Text = "Kenar dikişi açık";
             yeniKaydet.PerformClick();
-            Assert.Equal(new[] { "Kenar dikişi açık" }, satirlar(grid, 1));
+            Assert.Equal(new[] { "Kenar dikişi açık" }, satirlar(grid, "note_text"));
 
             grid.CurrentCell = grid.Rows[0].Cells[1];
             cevapla("Yes", "OK");
             alan<Button>(ekran, "siliptal").PerformClick();
-            Assert.Empty(satirlar(grid, 1));
+            Assert.Empty(satirlar(grid, "note_text"));
             Assert.Equal("Ütüle", deger("SELECT GROUP_CONCAT(note_text) FROM note"));
         }
 
@@ -58,7 +53,7 @@ namespace HTakip.Tests
             kod.Text = "m2";
             ad.Text = "Metrekare";
             yeniKaydet.PerformClick();
-            Assert.Equal(new[] { "m2 Metrekare" }, satirlar(grid, 1, 2));
+            Assert.Equal(new[] { "m2 Metrekare" }, satirlar(grid, "unit_code", "unit_name"));
 
             yeniKaydet.PerformClick();
             kod.Text = "m2";
@@ -73,12 +68,12 @@ namespace HTakip.Tests
             kod.Text = "m2";
             ad.Text = "Metre kare";
             yeniKaydet.PerformClick();
-            Assert.Equal(new[] { "m2 Metre kare" }, satirlar(grid, 1, 2));
+            Assert.Equal(new[] { "m2 Metre kare" }, satirlar(grid, "unit_code", "unit_name"));
 
             grid.CurrentCell = grid.Rows[0].Cells[1];
             cevapla("Yes");
             alan<Button>(ekran, "siliptal").PerformClick();
-            Assert.Empty(satirlar(grid, 1, 2));
+            Assert.Empty(satirlar(grid, "unit_code", "unit_name"));
             Assert.Equal("0", deger("SELECT COUNT(*) FROM unit"));
         }
 
@@ -142,15 +137,15 @@ namespace HTakip.Tests
             DataGridView grid = alan<DataGridView>(ekran, "findStreetGrid");
             Assert.Equal("İlçe : Kadıköy", alan<Label>(ekran, "lblTown").Text);
             arama.Text = "Ba";
-            Assert.Empty(satirlar(grid, 2));
+            Assert.Empty(satirlar(grid, "street_name"));
             arama.Text = "Bah";
-            Assert.Equal(new[] { "Bahariye Caddesi Moda" }, satirlar(grid, 2, 3));
+            Assert.Equal(new[] { "Bahariye Caddesi Moda" }, satirlar(grid, "street_name", "district_name"));
             arama.Text = "Asım";
-            Assert.Equal(new[] { "Bahariye Caddesi Moda" }, satirlar(grid, 2, 3));
+            Assert.Equal(new[] { "Bahariye Caddesi Moda" }, satirlar(grid, "street_name", "district_name"));
 
             ekran = menudenAc<findStreet>("siteAramaToolStripMenuItem");
             alan<TextBox>(ekran, "txtStreetName").Text = "yeşil";
-            Assert.Equal(new[] { "Yeşil Site Moda" }, satirlar(alan<DataGridView>(ekran, "findStreetGrid"), 2, 3));
+            Assert.Equal(new[] { "Yeşil Site Moda" }, satirlar(alan<DataGridView>(ekran, "findStreetGrid"), "street_name", "district_name"));
         }
     }
 }

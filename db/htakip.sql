@@ -69,7 +69,7 @@ CREATE TABLE IF NOT EXISTS siparis (
   siparis_fisno INT NULL,
   cariid INT NOT NULL,
   siparis_alim DATE NOT NULL,
-  siparis_teslim DATE NOT NULL,
+  siparis_teslim DATE NULL,
   siparis_alimsaat VARCHAR(20) NOT NULL DEFAULT '',
   teslimsaat VARCHAR(20) NOT NULL DEFAULT '',
   siparis_aciklama VARCHAR(255) NOT NULL DEFAULT '',

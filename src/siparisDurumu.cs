@@ -355,13 +355,14 @@ namespace HTakip
         {
             CheckBox dD = (CheckBox)sender;
             string dW = "";
+            string bW = "";
             durumWhere = null;
             foreach (CheckBox snr in this.panel6.Controls)
             {
                 if (snr.Text == "Beklemede")
                 {
                     if (snr.CheckState == CheckState.Checked)
-                        dW = dW + " AND siparis_bekleme='" + 1 + "'";
+                        bW = " AND siparis_bekleme='" + 1 + "'";
                 }
                 else
                 {
@@ -370,6 +371,9 @@ namespace HTakip
                 }
 
             }
+            if (dW != "")
+                dW = " AND (" + dW.Substring(4) + ")"; //Beklemede tüm işaretli durumlara uygulanır
+            dW = dW + bW;
             if (dW != "")
             {
                 if (dW.StartsWith(" AND"))
@@ -584,7 +588,10 @@ namespace HTakip
                     items.not = dr.Cells["not"].Value.ToString();
                     items.sofor = dr.Cells["siparis_sofor"].Value.ToString();
                     items.siparis_tarihi = Convert.ToDateTime(dr.Cells["siparis_tarihi"].Value.ToString());
-                    items.teslim_tarihi = Convert.ToDateTime(dr.Cells["teslim_tarihi"].Value.ToString());
+                    if (dr.Cells["teslim_tarihi"].Value.ToString() != "--")
+                    {
+                        items.teslim_tarihi = Convert.ToDateTime(dr.Cells["teslim_tarihi"].Value.ToString());
+                    }
                     items.mahalle = dr.Cells["mahalle"].Value.ToString();
                     gridItems.Add(i, items);
                     i++;
@@ -718,11 +725,12 @@ namespace HTakip
 
         private void siparisGrid_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.ColumnIndex == 4 || e.ColumnIndex == 5)
+            if ((e.ColumnIndex == 4 || e.ColumnIndex == 5) && e.RowIndex >= 0)
             {
                 string cari_code = this.siparisGrid.Rows[e.RowIndex].Cells[4].Value.ToString();
                 DataTable dt = this.db.getRecords("SELECT id FROM cari WHERE cari_code='" + MySqlHelper.EscapeString(cari_code) + "'");
-                setCustomerSearch(dt.Rows[0][0].ToString());
+                if (dt.Rows.Count > 0)
+                    setCustomerSearch(dt.Rows[0][0].ToString());
             }
         }
 
@@ -1260,11 +1268,11 @@ namespace HTakip
             // 
             // sgChecked
             // 
-            this.sgChecked.FalseValue = "";
+            this.sgChecked.FalseValue = false;
             this.sgChecked.HeaderText = "S";
             this.sgChecked.Name = "sgChecked";
             this.sgChecked.Resizable = DataGridViewTriState.False;
-            this.sgChecked.TrueValue = "";
+            this.sgChecked.TrueValue = true;
             this.sgChecked.Width = 30;
             // 
             // icon_tahsilat_durumu

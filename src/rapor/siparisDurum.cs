@@ -160,7 +160,7 @@ namespace HTakip.rapor
                     siparisGrid.Rows[i].Cells["siparis_not"].Value = item["siparis_not"];
                     siparisGrid.Rows[i].Cells["personel_ad"].Value = item["personel_ad"];
                     siparisGrid.Rows[i].Cells["siparis_tarihi"].Value = DateTime.Parse(item["siparis_alim"].ToString()).ToShortDateString();
-                    siparisGrid.Rows[i].Cells["teslim_tarihi"].Value = DateTime.Parse(item["siparis_teslim"].ToString()).ToShortDateString();
+                    siparisGrid.Rows[i].Cells["teslim_tarihi"].Value = item["siparis_teslim"].ToString().Length > 0 ? DateTime.Parse(item["siparis_teslim"].ToString()).ToShortDateString() : "--";
                     string hali_adet = "0";
                     string mkare = "0";
                     string diger_urun = "0";
@@ -195,7 +195,7 @@ namespace HTakip.rapor
                     toplamDiger += Convert.ToDouble(diger_urun);
                     toplamTutar += yas;
                 }
-                loadDetails(ids.Min().ToString(), ids.Max().ToString());
+                loadDetails(string.Join(",", ids));
             }
             lblGenelToplam.Text = toplamUrun.ToString();
             lblToplamHali.Text = toplamHali.ToString();
@@ -231,10 +231,10 @@ namespace HTakip.rapor
 
         }
 
-        void loadDetails(String ilk, String son)
+        void loadDetails(String idler)
         {
             detayGrid.Rows.Clear();
-            String sql = "SELECT price_name, fis_birim, SUM(fis_olcu) as olcu, SUM((fis_bfiyat * fis_olcu)) AS tutar FROM fis_detay, price, siparis WHERE price.id=fis_detay.fis_uruntip AND siparis.id=fis_siparisid AND (fis_siparisid BETWEEN " + ilk + " AND " + son + ") "+whereDurum.Replace("durum","siparis.siparis_durum") +"  GROUP BY price_name order by price_name";
+            String sql = "SELECT price_name, fis_birim, SUM(fis_olcu) as olcu, SUM((fis_bfiyat * fis_olcu)) AS tutar FROM fis_detay, price, siparis WHERE price.id=fis_detay.fis_uruntip AND siparis.id=fis_siparisid AND fis_siparisid IN (" + idler + ") "+whereDurum.Replace("durum","siparis.siparis_durum") +"  GROUP BY price_name order by price_name";
             DataTable data = db.getRecords(sql);
 
             if (data.Rows.Count > 0)

@@ -159,7 +159,7 @@ namespace HTakip.rapor
                         bka = alcak - borc;
                         bks = borc - alcak;
 
-                        islemGrid.Rows[i].Cells["chalacak"].Value = cs.ToString("N2");
+                        islemGrid.Rows[i].Cells["chalacak"].Value = bka.ToString("N2");
                         islemGrid.Rows[i].Cells["chborc"].Value = "0.00";
                     }
                     else
@@ -167,7 +167,7 @@ namespace HTakip.rapor
                         bka = alcak - borc;
                         bks = borc - alcak;
 
-                        islemGrid.Rows[i].Cells["chborc"].Value = cs.ToString("N2");
+                        islemGrid.Rows[i].Cells["chborc"].Value = bks.ToString("N2");
                         islemGrid.Rows[i].Cells["chalacak"].Value = "0.00";
                     }
 

@@ -42,23 +42,24 @@ namespace HTakip.Tests
         {
             int ali = sofor("Ali");
             int bir = siparis(1, cari("C1", "Ayşe"), 100, ali, bugun, bugun);
+            int aralikDisi = siparis(4, cari("C4", "Deniz"), 100, ali, bugun.AddDays(-10), bugun);
             int iki = siparis(2, cari("C2", "Burak"), 100, ali, bugun.AddDays(-1), bugun);
             siparis(3, cari("C3", "Cem"), 0, ali, bugun, bugun);
-            siparis(4, cari("C4", "Deniz"), 100, ali, bugun.AddDays(-10), bugun);
             db.insert("UPDATE siparis SET siparis_miktar=3 WHERE id=" + bir);
-            db.insert("UPDATE siparis SET siparis_miktar=2 WHERE id=" + iki);
+            db.insert("UPDATE siparis SET siparis_miktar=2, siparis_teslim=NULL WHERE id=" + iki);
             int hali = ekle("INSERT INTO price (price_name) VALUES ('Halı')");
             int koltuk = ekle("INSERT INTO price (price_name) VALUES ('Koltuk')");
             db.insert("INSERT INTO fis_detay (fis_siparisid, fis_uruntip, fis_birim, fis_olcu, fis_bfiyat) VALUES (" +
-                bir + ", " + hali + ", 'm²', 6, 25), (" + bir + ", " + koltuk + ", 'ad.', 1, 150), (" + iki + ", " + hali + ", 'm²', 4, 25)");
+                bir + ", " + hali + ", 'm²', 6, 25), (" + bir + ", " + koltuk + ", 'ad.', 1, 150), (" + iki + ", " + hali + ", 'm²', 4, 25), (" +
+                aralikDisi + ", " + hali + ", 'm²', 5, 25)");
             siparisDurum ekran = menudenAc<siparisDurum>("siparisRaporlariToolStripMenuItem");
             alan<DateTimePicker>(ekran, "ilkTarih").Value = bugun.AddDays(-1);
             alan<DateTimePicker>(ekran, "sonTarih").Value = bugun;
             alan<CheckBox>(ekran, "cbHazir").Checked = true;
             alan<Button>(ekran, "btnFilter").PerformClick();
 
-            Assert.Equal(new[] { "Hazır Ayşe 1 1 6,00 1 300,00", "Hazır Burak 1 0 4,00 2 100,00" }, satirlar(alan<DataGridView>(ekran, "siparisGrid"),
-                "siparis_durum", "cari_name", "hali_adet", "diger_urun", "mkare", "siparis_no", "siparis_tutar").OrderBy(s => s).ToArray());
+            Assert.Equal(new[] { "Hazır Ayşe 1 1 6,00 1 300,00 " + bugun.ToShortDateString(), "Hazır Burak 1 0 4,00 2 100,00 --" }, satirlar(alan<DataGridView>(ekran, "siparisGrid"),
+                "siparis_durum", "cari_name", "hali_adet", "diger_urun", "mkare", "siparis_no", "siparis_tutar", "teslim_tarihi").OrderBy(s => s).ToArray());
             Assert.Equal(new[] { "Halı m² 10,00 250,00", "Koltuk ad. 1,00 150,00" }, satirlar(alan<DataGridView>(ekran, "detayGrid"), "urun_adi", "birim", "miktar", "dtutar"));
             Assert.Equal("5", alan<Label>(ekran, "lblGenelToplam").Text);
             Assert.Equal("2", alan<Label>(ekran, "lblToplamHali").Text);
@@ -86,7 +87,8 @@ namespace HTakip.Tests
             Assert.Equal("Toplam Borç", alan<Label>(ekran, "lblTop").Text);
 
             cariler.CurrentCell = cariler.Rows[0].Cells["cari"];
-            Assert.Equal(new[] { "F2 Satış", "T2 Tahsilat" }, satirlar(alan<DataGridView>(ekran, "islemGrid"), "chevrakno", "chislem"));
+            Assert.Equal(new[] { "F2 Satış 100,00 0.00", "T2 Tahsilat 0.00 150,00" },
+                satirlar(alan<DataGridView>(ekran, "islemGrid"), "chevrakno", "chislem", "chborc", "chalacak"));
             Assert.Equal("Alacak Bakiye", alan<Label>(ekran, "lblBakiye").Text);
             Assert.Equal("150,00", alan<Label>(ekran, "txtBakiye").Text);
         }

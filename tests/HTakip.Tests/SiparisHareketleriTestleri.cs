@@ -67,6 +67,15 @@ namespace HTakip.Tests
             Assert.Empty(satirlar(grid, "siparis_no"));
             Assert.Equal("0", alan<Label>(ekran, "lblSiparisToplam").Text);
             Assert.True(alan<Label>(ekran, "lblVeriUyari").Visible);
+
+            //Beklemede, işaretli durumların hepsine birlikte uygulanır
+            int bekleyen = siparis(5, c, 1, ali, bugun, bugun.AddDays(1));
+            db.insert("UPDATE siparis SET siparis_bekleme=1 WHERE id=" + bekleyen);
+            durum("cbAlindi");
+            durum("cbBeklemede");
+            alan<DateTimePicker>(ekran, "dateTeslim").Value = bugun.AddDays(1);
+            tikla("btnListele");
+            Assert.Equal(new[] { "5" }, satirlar(grid, "siparis_no"));
         }
 
         [Fact]
@@ -176,18 +185,28 @@ namespace HTakip.Tests
             Button musteri = (Button)ana.Controls["sidePanel"].Controls["Panel2"].Controls["btnGetCustomer"];
             Assert.Equal(c.ToString(), musteri.Text);
             Assert.Equal(c.ToString(), musteri.Tag);
+
+            //Başlığa çift tıklama (Mono'nun tablosu başlık için bu olayı çıkarmaz) ve artık bulunmayan cari kodu düğmeyi değiştirmez
+            cagir(ekran, "siparisGrid_CellMouseDoubleClick", grid, new DataGridViewCellMouseEventArgs(grid.Columns["musteri_no"].Index, -1, 5, 5,
+                new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
+            db.insert("UPDATE cari SET cari_code='C8' WHERE id=" + c);
+            olay(grid, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(grid.Columns["musteri_adi"].Index, 0, 5, 5,
+                new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
+            Assert.Equal(c.ToString(), musteri.Text);
         }
 
         [Fact]
         public void Paketleme_listesi_yazdir_listelenen_hazir_siparislerin_fis_numaralarini_basar()
         {
             int ali = sofor("Ali"), c = cari("C1", "Ayşe");
-            siparis(7001, c, 100, ali, bugun, bugun);
-            int buyuk = siparis(7002, c, 100, ali, bugun, bugun);
-            db.insert("UPDATE siparis SET siparis_miktar=25 WHERE id=" + buyuk);
+            int teslimsiz = siparis(7001, c, 100, ali, bugun, bugun);
+            siparis(7002, c, 100, ali, bugun, bugun);
+            db.insert("UPDATE siparis SET siparis_miktar=25");
+            db.insert("UPDATE siparis SET siparis_teslim=NULL WHERE id=" + teslimsiz);
             siparis(7003, c, 5, ali, bugun, bugun);
             ac();
             alan<RadioButton>(ekran, "rbPaketlemeListesi").PerformClick();
+            durum("siparisCheck");
             tikla("btnListele");
             rapor_cikti_formu pencere = null;
             acilinca(f => f is rapor_cikti_formu, f => { pencere = (rapor_cikti_formu)f; f.Close(); });
@@ -199,7 +218,7 @@ namespace HTakip.Tests
             Assert.Contains("Teslim Tarihi: " + bugun.ToString("dd.MM.yyyy dddd"), html);
             Assert.Contains(">7001</td>", html);
             Assert.Contains(">7002</td>", html);
-            Assert.Contains(">--></td>", html);
+            Assert.Equal(2, html.Split(new[] { ">--></td>" }, StringSplitOptions.None).Length - 1);
             Assert.DoesNotContain("7003", html);
         }
 
@@ -229,6 +248,11 @@ namespace HTakip.Tests
             Assert.Contains(">SO&nbsp;</td>", html);
             Assert.Contains("SO:Saçak onarımı", html);
             Assert.DoesNotContain("Zeynep", html);
+
+            db.insert("UPDATE siparis SET siparis_teslim=NULL WHERE id=" + mehmet);
+            durum("siparisCheck");
+            tikla("btnListele");
+            Assert.Contains(">Mehmet</td>", new teslim_edilecek_siparisler().getReport(alan<string>(ekran, "qWhere")));
         }
     }
 }

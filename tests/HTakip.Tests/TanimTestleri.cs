@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using HTakip.cari;
@@ -31,6 +32,7 @@ namespace HTakip.Tests
             grid.CurrentCell = grid.Rows[0].Cells[1];
             alan<Button>(ekran, "duzenlekaydet").PerformClick();
             alan<TextBox>(ekran, "txtDescription").Text = "Kenar dikişi açık";
+            olay(ekran, "OnActivated", EventArgs.Empty);
             yeniKaydet.PerformClick();
             Assert.Equal(new[] { "Kenar dikişi açık" }, satirlar(grid, "note_text"));
 
@@ -42,7 +44,7 @@ namespace HTakip.Tests
         }
 
         [Fact]
-        public void Birimler_yeni_ayni_kodu_reddeder_duzenle_ve_sil()
+        public void Birimler_yeni_ayni_adi_reddeder_duzenle_ve_sil()
         {
             birimler ekran = menudenAc<birimler>("birimlerToolStripMenuItem");
             DataGridView grid = alan<DataGridView>(ekran, "birimListesiGrid");
@@ -56,8 +58,8 @@ namespace HTakip.Tests
             Assert.Equal(new[] { "m2 Metrekare" }, satirlar(grid, "unit_code", "unit_name"));
 
             yeniKaydet.PerformClick();
-            kod.Text = "m2";
-            ad.Text = "Başka";
+            kod.Text = "m3";
+            ad.Text = "Metrekare";
             cevapla("OK");
             yeniKaydet.PerformClick();
             Assert.Equal("1", deger("SELECT COUNT(*) FROM unit"));
@@ -65,7 +67,6 @@ namespace HTakip.Tests
 
             grid.CurrentCell = grid.Rows[0].Cells[1];
             alan<Button>(ekran, "duzenlekaydet").PerformClick();
-            kod.Text = "m2";
             ad.Text = "Metre kare";
             yeniKaydet.PerformClick();
             Assert.Equal(new[] { "m2 Metre kare" }, satirlar(grid, "unit_code", "unit_name"));

@@ -138,6 +138,7 @@ namespace HTakip.tanimlar
                 btnYeniKaydet.Text = "&Kaydet (F4)";
                 duzenlekaydet.Enabled = false;
                 saveType = "update";
+                birimListesiGrid_MouseClick(birimListesiGrid, null); //klavyeyle seçilen satır da kutulara gelsin
                 siliptal.Tag = "iptal";
                 siliptal.Text = "İptal (F5)";
                 disable(false);

@@ -259,10 +259,12 @@ namespace HTakip.tanimlar
         private void setPriceLabel(string table, ComboBox combo, TextBox txtPrice)
         {
             string id = (combo.SelectedItem as ComboboxItem).Value.ToString();
-            MySqlDataReader result = db.query("SELECT " + table + "_price FROM " + table + " WHERE id=" + id);
-            result.Read();
-            string price = result[table + "_price"].ToString();
-            result.Close();
+            string price;
+            using (MySqlDataReader result = db.query("SELECT " + table + "_price FROM " + table + " WHERE id=" + id))
+            {
+                result.Read();
+                price = result[table + "_price"].ToString();
+            }
 
             Dictionary<string, object> fiyatlar = new Dictionary<string, object>();
             fiyatlar.Add("price_0", "--");

@@ -60,7 +60,12 @@ namespace HTakip.report
                         if (itemCount == 0)
                         {
                             report += header(deliveryDate.ToString("dd.MM.yyyy dddd"));
-                            report += tRow(sno.ToString(), alinacaklar["siparis_no"].ToString(), alinacaklar["mahalle"].ToString(), siparisMiktari);
+                            report += tRow(sno.ToString(), alinacaklar["siparis_no"].ToString(), alinacaklar["mahalle"].ToString(), (siparisMiktari > 20) ? 0 : siparisMiktari);
+                            if (siparisMiktari > 20)
+                            {
+                                sno++;
+                                report += tRow(sno.ToString(), "-->", alinacaklar["mahalle"].ToString(), (siparisMiktari - 20));
+                            }
                             itemCount++;
                         }
                         else if (itemCount > 0 && itemCount < colCount)

@@ -44,9 +44,9 @@ namespace HTakip.report
             header += "\t<div class='header'>\n";
             header += "    <table>\n";
             header += "      <tr>\n";
-            header += "        <td style='width: 160px'>Toplam: "+satirSayisi+"<br/> Sipariş Tarihi: 01.07.2014</td>\n";
+            header += "        <td style='width: 160px'>Toplam: "+satirSayisi+"<br/> Sipariş Tarihi: " + DateTime.Today.ToShortDateString() + "</td>\n";
             header += "        <td style='width: 560px;text-align: center;'><h2>SİPARİŞLER</h2></td>\n";
-            header += "        <td style='width: 120px'>Tarih: 2.7.2014 15:01</td>\n";
+            header += "        <td style='width: 120px'>Tarih: " + n + "</td>\n";
             header += "      </tr>\n";
             header += "    </table>\n";
             header += "  </div>\n";

@@ -258,6 +258,7 @@ namespace HTakip.tanimlar
 
         private void modulListe_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (modulListe.SelectedItem == null) return; //liste yenilenirken seçim boşalır
             if (modulListe.SelectedItem.ToString() != "Tümü")
             {
                 gridLoad(" AND note_modul='" + sqlText(modulListe.SelectedItem.ToString()) + "'");
@@ -275,7 +276,7 @@ namespace HTakip.tanimlar
 
         private void notlar_Activated(object sender, EventArgs e)
         {
-            
+            if (btnYeniKaydet.Text == "Kaydet") return; //kayıt sürerken girilenler silinmesin
             clearInputs();
             inputStat(false);
             gridLoad(where);

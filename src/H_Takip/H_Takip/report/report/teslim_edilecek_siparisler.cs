@@ -95,7 +95,8 @@ namespace HTakip.report
                     rowCost = "0.00 TL";
                     notlar = "";
                     kkStr = "";
-                    siparisTarihi = DateTime.Parse(dr["siparis_teslim"].ToString());
+                    if (dr["siparis_teslim"].ToString().Length > 0)
+                        siparisTarihi = DateTime.Parse(dr["siparis_teslim"].ToString());
                     if (tdClass == "r1")
                     {
                         tdClass = "";

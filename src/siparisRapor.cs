@@ -8,18 +8,18 @@ namespace HTakip
     public partial class siparisRapor : Form
     {
         private String sortName;
-        private String siparisTarihi;
+        private String tarihWhere;
         private String sofor;
-        private String starih;
+        private String siparisTarihi;
         private database db = new database();
 
-        public siparisRapor(String sortStr, String tarih, String seciliSofor, String seciliSiparisTarihi)
+        public siparisRapor(String sortStr, String tarihWhere, String seciliSofor, String seciliSiparisTarihi)
         {
             this.InitializeComponent();
             this.sortName = sortStr;
-            this.siparisTarihi = tarih;
+            this.tarihWhere = tarihWhere;
             this.sofor = seciliSofor;
-            this.starih = seciliSiparisTarihi;
+            this.siparisTarihi = seciliSiparisTarihi;
         }
         private void btnOpenPreview(object sender, EventArgs e)
         {
@@ -40,7 +40,7 @@ namespace HTakip
         private void getReport(string soforAdi)
         {
             report.alinacak_siparisler rep = new report.alinacak_siparisler();
-            string rapor = rep.getReport(sortName, siparisTarihi, soforAdi, starih);
+            string rapor = rep.getReport(sortName, tarihWhere, soforAdi, siparisTarihi);
             this.webBrowser1.DocumentText = rapor;
         }
 
@@ -52,19 +52,19 @@ namespace HTakip
         private void loadDriver()
         {
             cmbSoforListesi.Items.Clear();
-            MySqlDataReader sOne = db.query("SELECT id, personel_ad FROM personel WHERE `personel_departman`=4");
+            MySqlDataReader soforler = db.query("SELECT id, personel_ad FROM personel WHERE `personel_departman`=4");
             ListBoxItem lbi = new ListBoxItem();
             lbi.Text = "Tüm Şoförler";
             lbi.Value = "0";
             cmbSoforListesi.Items.Add(lbi);
-            while (sOne.Read())
+            while (soforler.Read())
             {
                 lbi = new ListBoxItem();
-                lbi.Value = sOne[0].ToString();
-                lbi.Text = sOne[1].ToString();
+                lbi.Value = soforler[0].ToString();
+                lbi.Text = soforler[1].ToString();
                 cmbSoforListesi.Items.Add(lbi);
             }
-            sOne.Close();
+            soforler.Close();
 
         }
 

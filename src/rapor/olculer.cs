@@ -18,11 +18,11 @@ namespace HTakip.rapor
             set { adet = value; }
         }
 
-        private String odaSayisi;
+        private String birimAdi;
         public String birim
         {
-            get { return odaSayisi; }
-            set { odaSayisi = value; }
+            get { return birimAdi; }
+            set { birimAdi = value; }
         }
     }
 }

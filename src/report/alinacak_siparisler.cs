@@ -11,7 +11,7 @@ namespace HTakip.report
         private string header;
         private string footer = null; 
         private string _sortName;
-        private string _siparisTarihi;
+        private string _tarihWhere;
 
         private void setSabit(string satirSayisi, string siparisTarihi)
         {
@@ -100,20 +100,19 @@ namespace HTakip.report
             return ret;
         }
         
-        public string getReport(string sortName, string tarih, string sofor, string trh)
+        public string getReport(string sortName, string tarihWhere, string sofor, string tarih)
         {
             string report = null;
-            string CycleItems = "";
+            string orderBy = "";
             _sortName = sortName;
-            _siparisTarihi = tarih;
-            string selT = trh;
-            string carier = "";
-            if (sofor != "Tüm Şoförler") { carier = " AND personel_ad='" + MySqlHelper.EscapeString(sofor ?? "") + "'"; }
-            CycleItems = " ORDER BY " + sortName + " ASC";
+            _tarihWhere = tarihWhere;
+            string soforWhere = "";
+            if (sofor != "Tüm Şoförler") { soforWhere = " AND personel_ad='" + MySqlHelper.EscapeString(sofor ?? "") + "'"; }
+            orderBy = " ORDER BY " + sortName + " ASC";
             string rCls = "r1";
             string repPart = "";
-            string SQLault = "SELECT * FROM alinacak_siparis WHERE siparis_durum=0"+ tarih + carier + CycleItems;
-            MySqlDataReader alinacaklar = db.query(SQLault);
+            string sorgu = "SELECT * FROM alinacak_siparis WHERE siparis_durum=0"+ tarihWhere + soforWhere + orderBy;
+            MySqlDataReader alinacaklar = db.query(sorgu);
             if (alinacaklar.HasRows)
             {
                 int itemCount = 0;
@@ -145,7 +144,7 @@ namespace HTakip.report
                     repPart += "        </tr>\n";
                     itemCount++;
                 }
-                setSabit(itemCount.ToString(),selT);
+                setSabit(itemCount.ToString(),tarih);
                 repPart += "<tr><td colspan='5' style='font-size: 9px;'> ÇY = Çekyat Yıkama, KY = Koltuk Yıkama, HY = Halı Yıkama, YY = Yatak YIkama, SY = Sandalye Yıkama</tr>";
                 report = header + repPart + footer;
             }
@@ -155,23 +154,23 @@ namespace HTakip.report
 
         private string alimSaatCek(string saat)
         {
-            string slimsaat = null;
+            string alimSaat = null;
             if (saat.StartsWith("<"))
             {
-                slimsaat = saat.Substring(1, 5) + " Öncesi";
+                alimSaat = saat.Substring(1, 5) + " Öncesi";
             }
             else if(saat.EndsWith(">"))
             {
-                slimsaat = saat.Substring(0,5) + " Sonrası";
+                alimSaat = saat.Substring(0,5) + " Sonrası";
             }
             else{
                 if(saat.Length >1){
-                    slimsaat = saat + " Arası";
+                    alimSaat = saat + " Arası";
                 }else{
-                    slimsaat = "";
+                    alimSaat = "";
                 }
             }
-            return slimsaat;
+            return alimSaat;
         }
     }
 }

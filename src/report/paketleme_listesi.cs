@@ -39,10 +39,9 @@ namespace HTakip.report
             pageHead += "             <tbody>\n";
             string footer = "             </tbody></table></div></body></html>\n";
             string report = "";
-            Random rand = new Random();
             int sno = 1;
-            string SQLault = "SELECT siparis_fisno AS siparis_no, cari_code, cari_name, siparis_aciklama, adres, note_text, concat_ws(' ', cari_gsm, cari_home, cari_work) as cari_tel, siparis_alimsaat, siparis_miktar, mahalle FROM siparis_hareketleri " + where + " AND siparis_fisno IS NOT NULL ORDER by siparis_fisno ASC";
-            MySqlDataReader alinacaklar = db.query(SQLault);
+            string sorgu = "SELECT siparis_fisno AS siparis_no, cari_code, cari_name, siparis_aciklama, adres, note_text, concat_ws(' ', cari_gsm, cari_home, cari_work) as cari_tel, siparis_alimsaat, siparis_miktar, mahalle FROM siparis_hareketleri " + where + " AND siparis_fisno IS NOT NULL ORDER by siparis_fisno ASC";
+            MySqlDataReader alinacaklar = db.query(sorgu);
             try
             {
                 if (alinacaklar.HasRows)
@@ -52,8 +51,8 @@ namespace HTakip.report
                     while (alinacaklar.Read())
                     {
                         int siparisMiktari;
-                        bool isError = Int32.TryParse(alinacaklar["siparis_miktar"].ToString(), out siparisMiktari);
-                        if (!isError)
+                        bool isNumber = Int32.TryParse(alinacaklar["siparis_miktar"].ToString(), out siparisMiktari);
+                        if (!isNumber)
                         {
                             siparisMiktari = 0;
                         }

@@ -12,7 +12,7 @@ namespace HTakip.report
         private string footer = null;
 
 
-        private void setSabit(string satirSayisi, DateTime siparisTarihi)
+        private void setSabit(string satirSayisi, DateTime teslimTarihi)
         {
             string yaziciTarihi = DateTime.Now.ToString();
             yaziciTarihi = yaziciTarihi.Substring(0, (yaziciTarihi.Length - 3));
@@ -49,7 +49,7 @@ namespace HTakip.report
             this.header += "\t<div class='header'>\n";
             this.header += "    <table>\n";
             this.header += "      <tr>\n";
-            this.header += "        <td style='width: 160px'>Toplam: " + satirSayisi + "<br/> Teslim Tarihi: " + siparisTarihi.ToShortDateString() + "</td>\n";
+            this.header += "        <td style='width: 160px'>Toplam: " + satirSayisi + "<br/> Teslim Tarihi: " + teslimTarihi.ToShortDateString() + "</td>\n";
             this.header += "        <td style='width: 560px;text-align: center;'><h2>TESLİM LİSTESİ</h2></td>\n";
             this.header += "        <td style='width: 120px'>Tarih: " + DateTime.Today.ToShortDateString() + "</td>\n";
             this.header += "      </tr>\n";
@@ -79,8 +79,8 @@ namespace HTakip.report
             string rapor = null;
             string tdClass = "r1";
             string rows = "";
-            DateTime siparisTarihi = new DateTime();
-            string alimSaat = null;
+            DateTime teslimTarihi = new DateTime();
+            string teslimNot = null;
             string sqlStr = "SELECT * FROM teslimat_listesi " + where + " ORDER BY cari_name ASC";
             DataTable dt = db.getRecords(sqlStr);
             string kkStr = null;
@@ -96,7 +96,7 @@ namespace HTakip.report
                     notlar = "";
                     kkStr = "";
                     if (dr["siparis_teslim"].ToString().Length > 0)
-                        siparisTarihi = DateTime.Parse(dr["siparis_teslim"].ToString());
+                        teslimTarihi = DateTime.Parse(dr["siparis_teslim"].ToString());
                     if (tdClass == "r1")
                     {
                         tdClass = "";
@@ -105,14 +105,14 @@ namespace HTakip.report
                     {
                         tdClass = "r1";
                     }
-                    alimSaat = "";
+                    teslimNot = "";
                     if (dr["teslim_not"].ToString().Length > 33)
                     {
-                        alimSaat = dr["teslim_not"].ToString().Substring(0, 33);
+                        teslimNot = dr["teslim_not"].ToString().Substring(0, 33);
                     }
                     else
                     {
-                        alimSaat = dr["teslim_not"].ToString();
+                        teslimNot = dr["teslim_not"].ToString();
                     }
                     if (dr["tutar"].ToString().Length > 0)
                     {
@@ -151,7 +151,7 @@ namespace HTakip.report
                 }
                 dt = db.getRecords("SELECT GROUP_CONCAT(CONCAT(note_code, ':', note_text) SEPARATOR ', ') AS note_text FROM note WHERE note_group='Ürün Notları' AND note_modul='Paketleme'");
                 rows += "<tr><td colspan='7' class='sablon'>"+dt.Rows[0]["note_text"]+"</td></tr>";
-                setSabit(c.ToString(), siparisTarihi);
+                setSabit(c.ToString(), teslimTarihi);
                 rapor = this.header + rows + this.footer;
             }
             return rapor;

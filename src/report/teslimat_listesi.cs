@@ -71,8 +71,8 @@ namespace HTakip.report
             string report = null;            
             string rCls = "r1";
             string repPart = "";
-            string SQLault = "SELECT * FROM teslimat_listesi ORDER BY cari_name ASC";
-            DataTable teslimatlar = db.getRecords(SQLault);
+            string sorgu = "SELECT * FROM teslimat_listesi ORDER BY cari_name ASC";
+            DataTable teslimatlar = db.getRecords(sorgu);
             if (teslimatlar.Rows.Count > 0)
             {
                 int itemCount = 0;

@@ -24,8 +24,8 @@ namespace HTakip.Tests
             Assert.Equal("Tüm Şoförler", soforler.Text);
             soforler.SelectedIndex = soforler.FindStringExact("Ali");
 
-            string html = new alinacak_siparisler().getReport(alan<string>(pencere, "sortName"), alan<string>(pencere, "siparisTarihi"),
-                soforler.Text, alan<string>(pencere, "starih"));
+            string html = new alinacak_siparisler().getReport(alan<string>(pencere, "sortName"), alan<string>(pencere, "tarihWhere"),
+                soforler.Text, alan<string>(pencere, "siparisTarihi"));
             Assert.Contains("Toplam: 2<br/> Sipariş Tarihi: " + bugun.ToString("dd.MM.yyyy"), html);
             Assert.Contains(">Ayşe</td>", html);
             Assert.Contains("10:00-12:00 Arası", html);

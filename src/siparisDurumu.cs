@@ -279,16 +279,11 @@ namespace HTakip
             this.cmbSofor.Items.Add(item);
             if (query.HasRows)
             {
-                string ilk = null;
                 while (query.Read())
                 {
                     item = new ComboboxItem();
                     item.Value = query["id"];
                     item.Text = query["personel_ad"].ToString();
-                    if (ilk == null)
-                    {
-                        ilk = query["personel_ad"].ToString();
-                    }
                     this.cmbSofor.Items.Add(item);
                     this.soforListesi.Items.Add(item);
                 }
@@ -353,21 +348,20 @@ namespace HTakip
 
         private void cbDurum_change(object sender, EventArgs e)
         {
-            CheckBox dD = (CheckBox)sender;
             string dW = "";
             string bW = "";
             durumWhere = null;
-            foreach (CheckBox snr in this.panel6.Controls)
+            foreach (CheckBox kutu in this.panel6.Controls)
             {
-                if (snr.Text == "Beklemede")
+                if (kutu.Text == "Beklemede")
                 {
-                    if (snr.CheckState == CheckState.Checked)
-                        bW = " AND siparis_bekleme='" + 1 + "'";
+                    if (kutu.CheckState == CheckState.Checked)
+                        bW = " AND siparis_bekleme='1'";
                 }
                 else
                 {
-                    if (snr.CheckState == CheckState.Checked)
-                        dW = dW + " OR siparis_durum='" + snr.Tag + "'";
+                    if (kutu.CheckState == CheckState.Checked)
+                        dW = dW + " OR siparis_durum='" + kutu.Tag + "'";
                 }
 
             }
@@ -457,14 +451,13 @@ namespace HTakip
             int y = e.RowIndex;
             try
             {
-                string siparisid = this.siparisGrid.Rows[y].Cells[0].Value.ToString();
-                if (e.ColumnIndex == 15 || e.ColumnIndex == 6)
+                string siparisid = this.siparisGrid.Rows[y].Cells["sid"].Value.ToString();
+                if (e.ColumnIndex == this.not.Index || e.ColumnIndex == this.siparis_fisno.Index)
                 {
                     if (this.siparisGrid.Rows[y].Cells[x].Value.ToString().Trim() != "--")
                     {
 
                         string query = "SELECT price_name, fis_olcu, fis_notid FROM fis_detay, price WHERE price.id=fis_uruntip AND fis_siparisid='" + MySqlHelper.EscapeString(siparisid) + "' AND (fis_notid <> '' AND fis_notid IS NOT NULL)";
-                        List<List<string>> detayVeriID = new List<List<string>>();
                         DataTable dtAtanacak = this.db.getRecords(query);
                         this.notlarGrid.Rows.Clear();
                         if (dtAtanacak.Rows.Count > 0)
@@ -494,22 +487,14 @@ namespace HTakip
             {
 
             }
-            try
-            {
-                string musteriid = this.siparisGrid.Rows[y].Cells["cid"].Value.ToString();
-            }
-            catch
-            {
-            }
-            
         }
         private void changeColorWhenCheckedCell(DataGridViewRow row)
         {
-            bool test3 = (bool)row.Cells[1].EditedFormattedValue;
+            bool secili = (bool)row.Cells["sgChecked"].EditedFormattedValue;
             
             try
             {
-                if (test3) {
+                if (secili) {
 
                 }
                 else
@@ -543,9 +528,9 @@ namespace HTakip
 
         private void clearStatusBox()
         {
-            foreach (CheckBox snr in this.panel6.Controls)
+            foreach (CheckBox kutu in this.panel6.Controls)
             {
-                snr.Checked = false;
+                kutu.Checked = false;
             }
         }
 
@@ -553,47 +538,47 @@ namespace HTakip
         {
             int i = 0;
             if(gridItems.Count > 0) gridItems.Clear();
-            siparisHareketGrid items;
+            siparisHareketGrid item;
             try
             {
                 foreach (DataGridViewRow dr in this.siparisGrid.Rows)
                 {
-                    items = new siparisHareketGrid();
-                    items.sid = Convert.ToInt32(dr.Cells["sid"].Value);
-                    items.siparis_no = Convert.ToInt32(dr.Cells["siparis_no"].Value);
-                    items.musteri_no = dr.Cells["musteri_no"].Value.ToString();
-                    items.musteri_adi = dr.Cells["musteri_adi"].Value.ToString();
-                    items.fisno = Convert.ToInt32(dr.Cells["siparis_fisno"].Value);
-                    items.miktar = Convert.ToInt32(dr.Cells["siparis_miktar"].Value);
+                    item = new siparisHareketGrid();
+                    item.sid = Convert.ToInt32(dr.Cells["sid"].Value);
+                    item.siparis_no = Convert.ToInt32(dr.Cells["siparis_no"].Value);
+                    item.musteri_no = dr.Cells["musteri_no"].Value.ToString();
+                    item.musteri_adi = dr.Cells["musteri_adi"].Value.ToString();
+                    item.fisno = Convert.ToInt32(dr.Cells["siparis_fisno"].Value);
+                    item.miktar = Convert.ToInt32(dr.Cells["siparis_miktar"].Value);
                     if (dr.Cells["mkare"].Value.ToString() != "")
                     {
-                        items.mkare = Convert.ToDouble(dr.Cells["mkare"].Value);
+                        item.mkare = Convert.ToDouble(dr.Cells["mkare"].Value);
                     }
                     else
                     {
-                        items.mkare = 0;
+                        item.mkare = 0;
                     }
                     if (dr.Cells["tutar"].Value.ToString() != "")
                     {
-                        items.tutar = Convert.ToDouble(dr.Cells["tutar"].Value);
+                        item.tutar = Convert.ToDouble(dr.Cells["tutar"].Value);
                     }
                     else
                     {
-                        items.tutar = 0;
+                        item.tutar = 0;
                     }
-                    items.telefon = dr.Cells["telefon"].Value.ToString();
-                    items.adres = dr.Cells["siparis_adres"].Value.ToString();
-                    items.alim_saati = dr.Cells["alim_saati"].Value.ToString();
-                    items.aciklama = dr.Cells["aciklama"].Value.ToString();
-                    items.not = dr.Cells["not"].Value.ToString();
-                    items.sofor = dr.Cells["siparis_sofor"].Value.ToString();
-                    items.siparis_tarihi = Convert.ToDateTime(dr.Cells["siparis_tarihi"].Value.ToString());
+                    item.telefon = dr.Cells["telefon"].Value.ToString();
+                    item.adres = dr.Cells["siparis_adres"].Value.ToString();
+                    item.alim_saati = dr.Cells["alim_saati"].Value.ToString();
+                    item.aciklama = dr.Cells["aciklama"].Value.ToString();
+                    item.not = dr.Cells["not"].Value.ToString();
+                    item.sofor = dr.Cells["siparis_sofor"].Value.ToString();
+                    item.siparis_tarihi = Convert.ToDateTime(dr.Cells["siparis_tarihi"].Value.ToString());
                     if (dr.Cells["teslim_tarihi"].Value.ToString() != "--")
                     {
-                        items.teslim_tarihi = Convert.ToDateTime(dr.Cells["teslim_tarihi"].Value.ToString());
+                        item.teslim_tarihi = Convert.ToDateTime(dr.Cells["teslim_tarihi"].Value.ToString());
                     }
-                    items.mahalle = dr.Cells["mahalle"].Value.ToString();
-                    gridItems.Add(i, items);
+                    item.mahalle = dr.Cells["mahalle"].Value.ToString();
+                    gridItems.Add(i, item);
                     i++;
                 }
             }
@@ -648,8 +633,8 @@ namespace HTakip
             for (int x = 0; x < siparisGrid.Rows.Count; x++)
             {
                 DataGridViewRow row = siparisGrid.Rows[x];
-                bool test3 = (bool)row.Cells["sgChecked"].EditedFormattedValue;
-                if (test3)
+                bool secili = (bool)row.Cells["sgChecked"].EditedFormattedValue;
+                if (secili)
                 {
                     i++;
                 }
@@ -671,11 +656,11 @@ namespace HTakip
                     for (int i = 0; i < siparisGrid.Rows.Count; i++)
                     {
                         DataGridViewRow row = siparisGrid.Rows[i];
-                        bool test3 = (bool)row.Cells["sgChecked"].EditedFormattedValue;
-                        if (test3)
+                        bool secili = (bool)row.Cells["sgChecked"].EditedFormattedValue;
+                        if (secili)
                         {
-                            string vText = "UPDATE siparis SET teslim_sofor='" + MySqlHelper.EscapeString(soforID) + "' WHERE id='" + MySqlHelper.EscapeString(row.Cells["sid"].Value.ToString()) + "'";
-                            this.db.insert(vText);
+                            string sorgu = "UPDATE siparis SET teslim_sofor='" + MySqlHelper.EscapeString(soforID) + "' WHERE id='" + MySqlHelper.EscapeString(row.Cells["sid"].Value.ToString()) + "'";
+                            this.db.insert(sorgu);
 
                         }
 
@@ -700,11 +685,11 @@ namespace HTakip
                 {
                     DataGridViewRow row = siparisGrid.Rows[i];
                     
-                    bool test3 = (bool)row.Cells["sgChecked"].EditedFormattedValue;
-                    if (test3)
+                    bool secili = (bool)row.Cells["sgChecked"].EditedFormattedValue;
+                    if (secili)
                     {
-                        string vText = "UPDATE siparis SET siparis_durum=100 WHERE id='" + MySqlHelper.EscapeString(row.Cells["sid"].Value.ToString()) + "'";
-                        this.db.insert(vText);
+                        string sorgu = "UPDATE siparis SET siparis_durum=100 WHERE id='" + MySqlHelper.EscapeString(row.Cells["sid"].Value.ToString()) + "'";
+                        this.db.insert(sorgu);
 
                     }
 
@@ -725,9 +710,9 @@ namespace HTakip
 
         private void siparisGrid_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if ((e.ColumnIndex == 4 || e.ColumnIndex == 5) && e.RowIndex >= 0)
+            if ((e.ColumnIndex == this.musteri_no.Index || e.ColumnIndex == this.musteri_adi.Index) && e.RowIndex >= 0)
             {
-                string cari_code = this.siparisGrid.Rows[e.RowIndex].Cells[4].Value.ToString();
+                string cari_code = this.siparisGrid.Rows[e.RowIndex].Cells["musteri_no"].Value.ToString();
                 DataTable dt = this.db.getRecords("SELECT id FROM cari WHERE cari_code='" + MySqlHelper.EscapeString(cari_code) + "'");
                 if (dt.Rows.Count > 0)
                     setCustomerSearch(dt.Rows[0][0].ToString());

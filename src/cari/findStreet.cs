@@ -51,30 +51,27 @@ namespace HTakip.cari
 			if (table == "street")
 			{
 				this.Text = "Cadde / Sokak Arama";
-				findStreetGrid.Columns[2].HeaderText = "Cadde / Sokak";
+				street_name.HeaderText = "Cadde / Sokak";
 			}
 			else if (table == "site")
 			{
 				this.Text = "Site Arama";
-				findStreetGrid.Columns[2].HeaderText = "Site";
+				street_name.HeaderText = "Site";
 			}
 		}
 			
 		private void txtStreetName_TextChanged(object sender, System.EventArgs e)
 		{
-			string _tableName = string.Empty;
 			string _cmd = "";
 			string _search = MySqlHelper.EscapeString(txtStreetName.Text);
 			string _town = MySqlHelper.EscapeString(townid ?? string.Empty);
 			
 			if (table == "street")
 			{
-				_tableName = "caddesokak";
 				_cmd = "SELECT * FROM caddesokak WHERE townid='" + _town + "' AND (street_name LIKE '%" + _search + "%' OR street_oldname LIKE '%" + _search + "%')";
 			}
 			else if (table == "site")
 			{
-				_tableName = "sitemahalle";
 				_cmd = "SELECT * FROM sitemahalle WHERE townid='" + _town + "' AND " + table + "_name LIKE '%" + _search + "%'";
 			}
 			

@@ -1,13 +1,9 @@
-#region
-
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-
-#endregion
 
 namespace HTakip.tanimlar
 {
@@ -76,7 +72,7 @@ namespace HTakip.tanimlar
         private void yenikaydet_Click(object sender, EventArgs e)
         {
             var btn = sender as Button;
-            yenikaydet_click(btn, "");
+            yenikaydetSubClick(btn, "");
         }
 
         private void birimler_Load(object sender, EventArgs e)
@@ -107,9 +103,8 @@ namespace HTakip.tanimlar
             {
                 if(MessageBox.Show("Seçili kaydı silmek istediğinize eminmisiniz?", "Dikkat", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
                 {
-                    database db = new database();
                     string id = birimListesiGrid.Rows[birimListesiGrid.CurrentRow.Index].Cells[0].Value.ToString();
-                    string queryText = "DELETE from unit WHERE id='"+MySqlHelper.EscapeString(id.ToString())+"'";
+                    string queryText = "DELETE from unit WHERE id='"+MySqlHelper.EscapeString(id)+"'";
                     MySqlDataReader result = db.query(queryText);
                     result.Close();
                     loadUnitsToGrid();
@@ -121,10 +116,10 @@ namespace HTakip.tanimlar
 
         private void disable(bool stat)
         {
-            var c = panel1.Controls.OfType<TextBox>();
-            foreach (var b in c)
+            var kutular = panel1.Controls.OfType<TextBox>();
+            foreach (var kutu in kutular)
             {
-                b.ReadOnly = stat;
+                kutu.ReadOnly = stat;
             }
             if (!stat)
                 tb_unit_code.Focus();
@@ -146,7 +141,7 @@ namespace HTakip.tanimlar
             }
         }
 
-        private void yenikaydet_click(Button btn, string key)
+        private void yenikaydetSubClick(Button btn, string key)
         {
             if (btn.Tag.ToString() == "yeni" || key == "F2")
             {
@@ -162,7 +157,6 @@ namespace HTakip.tanimlar
             }
             else if (btn.Tag.ToString() == "kaydet" || key == "F4")
             {
-                database db = new database();
                 string queryText = "";
                 bool can = true;
                 if (saveType == "new")

@@ -1,14 +1,8 @@
-#region
-
-
 using System;
 using System.Data;
 using System.Windows.Forms;
 using HTakip.classes;
 using KControl;
-
-#endregion
-
 
 namespace HTakip.rapor
 {
@@ -42,20 +36,20 @@ namespace HTakip.rapor
         private void loadGrid()
         {
             string turu = string.Empty;
-            string laba = string.Empty;
+            string baslik = string.Empty;
 
             if (rbBorclu.Checked)
             {
                 turu = "borcbakiye";
-                laba = "Toplam Alacak";
+                baslik = "Toplam Alacak";
             }
             else
             {
                 turu = "alacakbakiye";
-                laba = "Toplam Borç";
+                baslik = "Toplam Borç";
             }
 
-            lblTop.Text = laba;
+            lblTop.Text = baslik;
 
             string strc = "SELECT * FROM borcalacak WHERE " + turu + " > 0 order by Cari";
             DataTable dtc = db.getRecords(strc);
@@ -118,7 +112,7 @@ namespace HTakip.rapor
             if (dt.Rows.Count > 0)
             {
                 int i = 0;
-                double alcak = 0;
+                double alacak = 0;
                 double borc = 0;
                 double bks = 0;
                 double bka = 0;
@@ -152,20 +146,20 @@ namespace HTakip.rapor
                         cr = Convert.ToDouble(dr["tutar"]);
                     }
                     borc += cs;
-                    alcak += cr;
+                    alacak += cr;
 
-                    if ((borc - alcak) < 0)
+                    if ((borc - alacak) < 0)
                     {
-                        bka = alcak - borc;
-                        bks = borc - alcak;
+                        bka = alacak - borc;
+                        bks = borc - alacak;
 
                         islemGrid.Rows[i].Cells["chalacak"].Value = bka.ToString("N2");
                         islemGrid.Rows[i].Cells["chborc"].Value = "0.00";
                     }
                     else
                     {
-                        bka = alcak - borc;
-                        bks = borc - alcak;
+                        bka = alacak - borc;
+                        bks = borc - alacak;
 
                         islemGrid.Rows[i].Cells["chborc"].Value = bks.ToString("N2");
                         islemGrid.Rows[i].Cells["chalacak"].Value = "0.00";

@@ -9,7 +9,7 @@ namespace HTakip.rapor
     public partial class siparisDurum : Form
     {
         database db = new database();
-        HTakip.classes.@global globe = new HTakip.classes.@global();
+        HTakip.classes.global globe = new HTakip.classes.global();
         string whereDurum = "";
         Dictionary<int, string> durumlar;
         public siparisDurum()
@@ -142,12 +142,12 @@ namespace HTakip.rapor
             if (records.Rows.Count > 0)
             {
                 int i = 0;
-                double yas;
+                double tutar;
                 foreach (DataRow item in records.Rows)
                 {
                     i = siparisGrid.Rows.Add();
-                    yas = 0.0;
-                    double.TryParse(item["siparis_tutar"].ToString(), out yas);
+                    tutar = 0.0;
+                    double.TryParse(item["siparis_tutar"].ToString(), out tutar);
                     siparisGrid.Rows[i].Cells["sid"].Value = item["id"];
                     siparisGrid.Rows[i].Cells["siparis_durum"].Value = durumlar[(int)item["durum"]];
                     siparisGrid.Rows[i].Cells["cari_code"].Value = item["cari_code"];
@@ -155,7 +155,7 @@ namespace HTakip.rapor
                     siparisGrid.Rows[i].Cells["siparis_no"].Value = item["siparis_no"];
                     siparisGrid.Rows[i].Cells["siparis_fisno"].Value = item["siparis_fisno"];
                     siparisGrid.Rows[i].Cells["toplam_adet"].Value = item["siparis_miktar"];                    
-                    siparisGrid.Rows[i].Cells["siparis_tutar"].Value = yas.ToString("N2");
+                    siparisGrid.Rows[i].Cells["siparis_tutar"].Value = tutar.ToString("N2");
                     siparisGrid.Rows[i].Cells["siparis_aciklama"].Value = item["siparis_aciklama"];
                     siparisGrid.Rows[i].Cells["siparis_not"].Value = item["siparis_not"];
                     siparisGrid.Rows[i].Cells["personel_ad"].Value = item["personel_ad"];
@@ -193,7 +193,7 @@ namespace HTakip.rapor
                     toplamHali += Convert.ToDouble(hali_adet);
                     toplamMK += Convert.ToDouble(mkare);
                     toplamDiger += Convert.ToDouble(diger_urun);
-                    toplamTutar += yas;
+                    toplamTutar += tutar;
                 }
                 loadDetails(string.Join(",", ids));
             }
@@ -241,12 +241,11 @@ namespace HTakip.rapor
             {
                 int r = 0;
                 double rtutar;
-                bool parseRes;
                 foreach (DataRow item in data.Rows)
                 {
                     r = detayGrid.Rows.Add();
                     rtutar = 0.0;
-                    parseRes = double.TryParse(item["tutar"].ToString(), out rtutar);
+                    double.TryParse(item["tutar"].ToString(), out rtutar);
                     detayGrid.Rows[r].Cells["urun_adi"].Value = item["price_name"];
                     detayGrid.Rows[r].Cells["birim"].Value = item["fis_birim"];
                     detayGrid.Rows[r].Cells["miktar"].Value = item["olcu"];

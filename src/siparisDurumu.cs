@@ -458,13 +458,13 @@ namespace HTakip
                     {
 
                         string query = "SELECT price_name, fis_olcu, fis_notid FROM fis_detay, price WHERE price.id=fis_uruntip AND fis_siparisid='" + MySqlHelper.EscapeString(siparisid) + "' AND (fis_notid <> '' AND fis_notid IS NOT NULL)";
-                        DataTable dtAtanacak = this.db.getRecords(query);
+                        DataTable dtNotlar = this.db.getRecords(query);
                         this.notlarGrid.Rows.Clear();
-                        if (dtAtanacak.Rows.Count > 0)
+                        if (dtNotlar.Rows.Count > 0)
                         {
                             int rowId = 0;
 
-                            foreach (DataRow row in dtAtanacak.Rows)
+                            foreach (DataRow row in dtNotlar.Rows)
                             {
                                 string[] notlar = row[2].ToString().Split(',');
 

@@ -646,6 +646,11 @@ namespace HTakip
 
         private void btnSaveDriver_Click(object sender, EventArgs e)
         {
+            if (soforListesi.SelectedItem == null)
+            {
+                MessageBox.Show("Şoför değiştirmek için öncelikle şoför seçin lütfen.");
+                return;
+            }
             try
             {
                 string soforAdi = (soforListesi.SelectedItem as ComboboxItem).Text;
@@ -669,8 +674,9 @@ namespace HTakip
                     this.loadGrid();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
             

@@ -93,6 +93,7 @@ namespace HTakip.rapor
             lblAlt.Text = sum.ToString("N2");
 
             baGrid.ClearSelection();
+            getDetail();
         }
 
         private void detaylar(string cari)
@@ -141,8 +142,8 @@ namespace HTakip.rapor
                     }
                     else if (dr["hareket_turu"].ToString() == "İndirim")
                     {
-                        islemGrid.Rows[i].Cells["chgiden"].Value = Convert.ToDouble(dr["tutar"].ToString()).ToString("N2");
-                        islemGrid.Rows[i].Cells["chgelen"].Value = "0.00";
+                        islemGrid.Rows[i].Cells["chgelen"].Value = Convert.ToDouble(dr["tutar"].ToString()).ToString("N2");
+                        islemGrid.Rows[i].Cells["chgiden"].Value = "0.00";
                         cr = Convert.ToDouble(dr["tutar"]);
                     }
                     borc += cs;
@@ -207,6 +208,12 @@ namespace HTakip.rapor
 
         private void getDetail()
         {
+            if (baGrid.CurrentRow == null)
+            {
+                islemGrid.Visible = false;
+                panel7.Visible = false;
+                return;
+            }
             try
             {
                 string cari = baGrid.Rows[baGrid.CurrentRow.Index].Cells["cariid"].Value.ToString();

@@ -113,42 +113,48 @@ namespace HTakip.report
             string repPart = "";
             string sorgu = "SELECT * FROM alinacak_siparis WHERE siparis_durum=0"+ tarihWhere + soforWhere + orderBy;
             MySqlDataReader alinacaklar = db.query(sorgu);
-            if (alinacaklar.HasRows)
+            try
             {
-                int itemCount = 0;
-                while (alinacaklar.Read())
+                if (alinacaklar.HasRows)
                 {
-                    if (rCls == "r1")
-                        { rCls = ""; }
-                    else { rCls = "r1"; }
-                    string note = "";
-                    if (alinacaklar["note_text"].ToString().Length > 33)
+                    int itemCount = 0;
+                    while (alinacaklar.Read())
                     {
-                        note = alinacaklar["note_text"].ToString().Substring(0, 33);
+                        if (rCls == "r1")
+                            { rCls = ""; }
+                        else { rCls = "r1"; }
+                        string note = "";
+                        if (alinacaklar["note_text"].ToString().Length > 33)
+                        {
+                            note = alinacaklar["note_text"].ToString().Substring(0, 33);
+                        }
+                        else
+                        {
+                            note = alinacaklar["note_text"].ToString();
+                        }
+                        repPart += "        <tr>\n";
+                        repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["siparis_no"].ToString() + "</td>\n";
+                        repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["cari_code"].ToString() + "</td>\n";
+                        repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["cari_name"].ToString() + "</td>\n";
+                        repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["siparis_aciklama"].ToString() + "</td>\n";
+                        repPart += "            <td class='rows " + rCls + "'>" + note + "</td>\n";
+                        repPart += "        </tr>\n";
+                        repPart += "        <tr>\n";
+                        repPart += "          <td colspan='3' class='rows addr " + rCls + "'>" + alinacaklar["adres"].ToString() + "</td>\n";
+                        repPart += "          <td colspan='1' class='rows addr " + rCls + "'>" + alinacaklar["cari_tel"].ToString() + "</td>\n";
+                        repPart += "          <td colspan='1' class='rows addr " + rCls + "'><div style='width:100px; float:left'>" + alimSaatCek(alinacaklar["siparis_alimsaat"].ToString())+"</div><div style='float:left; width:96px;'>"+yerindeHizmet(alinacaklar["siparis_yh"].ToString())+"</div></td>\n";
+                        repPart += "        </tr>\n";
+                        itemCount++;
                     }
-                    else
-                    {
-                        note = alinacaklar["note_text"].ToString();
-                    }
-                    repPart += "        <tr>\n";
-                    repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["siparis_no"].ToString() + "</td>\n";
-                    repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["cari_code"].ToString() + "</td>\n";
-                    repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["cari_name"].ToString() + "</td>\n";
-                    repPart += "            <td class='rows " + rCls + "'>" + alinacaklar["siparis_aciklama"].ToString() + "</td>\n";
-                    repPart += "            <td class='rows " + rCls + "'>" + note + "</td>\n";
-                    repPart += "        </tr>\n";
-                    repPart += "        <tr>\n";
-                    repPart += "          <td colspan='3' class='rows addr " + rCls + "'>" + alinacaklar["adres"].ToString() + "</td>\n";
-                    repPart += "          <td colspan='1' class='rows addr " + rCls + "'>" + alinacaklar["cari_tel"].ToString() + "</td>\n";
-                    repPart += "          <td colspan='1' class='rows addr " + rCls + "'><div style='width:100px; float:left'>" + alimSaatCek(alinacaklar["siparis_alimsaat"].ToString())+"</div><div style='float:left; width:96px;'>"+yerindeHizmet(alinacaklar["siparis_yh"].ToString())+"</div></td>\n";
-                    repPart += "        </tr>\n";
-                    itemCount++;
+                    setSabit(itemCount.ToString(),tarih);
+                    repPart += "<tr><td colspan='5' style='font-size: 9px;'> ÇY = Çekyat Yıkama, KY = Koltuk Yıkama, HY = Halı Yıkama, YY = Yatak YIkama, SY = Sandalye Yıkama</tr>";
+                    report = header + repPart + footer;
                 }
-                setSabit(itemCount.ToString(),tarih);
-                repPart += "<tr><td colspan='5' style='font-size: 9px;'> ÇY = Çekyat Yıkama, KY = Koltuk Yıkama, HY = Halı Yıkama, YY = Yatak YIkama, SY = Sandalye Yıkama</tr>";
-                report = header + repPart + footer;
             }
-            alinacaklar.Close();
+            finally
+            {
+                alinacaklar.Close();
+            }
             return report;
         }
 

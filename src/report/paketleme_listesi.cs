@@ -103,6 +103,8 @@ namespace HTakip.report
             }
             catch
             {
+                alinacaklar.Close();
+                throw;
             }
             string retStr = pageHead + report + footer;
             return retStr;

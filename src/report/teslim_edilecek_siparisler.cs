@@ -146,7 +146,7 @@ namespace HTakip.report
                     rows += "        <tr>\n";
                     rows += "          <td class='rows addr " + tdClass + "'>" + notlar + "&nbsp;</td>\n";
                     rows += "          <td colspan='3' class='rows addr " + tdClass + "'>" + alimSaatCek(dr["teslimsaat"].ToString()) + "&nbsp;</td>\n";
-                    rows += "        <tr>\n";
+                    rows += "        </tr>\n";
                     c++;
                 }
                 dt = db.getRecords("SELECT GROUP_CONCAT(CONCAT(note_code, ':', note_text) SEPARATOR ', ') AS note_text FROM note WHERE note_group='Ürün Notları' AND note_modul='Paketleme'");

@@ -101,6 +101,8 @@ namespace HTakip.tanimlar
 
         private void addTown_Click(object sender, EventArgs e)
         {
+            if (cmbCity.SelectedItem == null)
+                return;
             Dictionary<string, object> tipler = new Dictionary<string, object>();
             tipler.Add("type", "new");
             tipler.Add("ownTable", "city");
@@ -114,6 +116,8 @@ namespace HTakip.tanimlar
 
         private void addStreet_Click(object sender, EventArgs e)
         {
+            if (cmbDistrict.SelectedItem == null)
+                return;
             Dictionary<string, object> tipler = new Dictionary<string, object>();
             tipler.Add("type", "new");
             tipler.Add("ownTable", "district");
@@ -127,6 +131,8 @@ namespace HTakip.tanimlar
 
         private void addSite_Click(object sender, EventArgs e)
         {
+            if (cmbDistrict.SelectedItem == null)
+                return;
             Dictionary<string, object> tipler = new Dictionary<string, object>();
             tipler.Add("type", "new");
             tipler.Add("ownTable", "district");
@@ -140,6 +146,8 @@ namespace HTakip.tanimlar
 
         private void addDistrict_Click(object sender, EventArgs e)
         {
+            if (cmbTown.SelectedItem == null)
+                return;
             Dictionary<string, object> tipler = new Dictionary<string, object>();
             tipler.Add("type", "new");
             tipler.Add("ownTable", "town");
@@ -153,6 +161,8 @@ namespace HTakip.tanimlar
 
         private void editCity_Click(object sender, EventArgs e)
         {
+            if (cmbCity.SelectedItem == null)
+                return;
             string[] data = new string[] { 
                 (cmbCity.SelectedItem as ComboboxItem).Value.ToString(), 
                 "city", 
@@ -162,7 +172,7 @@ namespace HTakip.tanimlar
 
         private void editTown_Click(object sender, EventArgs e)
         {
-            if (cmbTown.Text != "")
+            if (cmbTown.SelectedItem != null)
             {
                 string[] data = new string[] { 
                 (cmbTown.SelectedItem as ComboboxItem).Value.ToString(), 
@@ -174,7 +184,7 @@ namespace HTakip.tanimlar
 
         private void editDistrict_Click(object sender, EventArgs e)
         {
-            if (cmbDistrict.Text != "")
+            if (cmbDistrict.SelectedItem != null)
             {
                 string[] data = new string[] { 
                 (cmbDistrict.SelectedItem as ComboboxItem).Value.ToString(), 
@@ -213,9 +223,9 @@ namespace HTakip.tanimlar
                     openEditForm(data);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -348,8 +358,10 @@ namespace HTakip.tanimlar
                 loadComboData("site", "WHERE site_district=" + (cmbDistrict.SelectedItem as ComboboxItem).Value.ToString(), cmbSite);
                 setPriceLabel("district", cmbDistrict, districtPrice);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         private void cmbStreet_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -400,6 +412,8 @@ namespace HTakip.tanimlar
 
         private void deleteData(ComboBox combo, TextBox txtPrice, string table, string own, ComboBox ownCombo)
         {
+            if (combo.SelectedItem == null)
+                return;
             if (MessageBox.Show("Seçili kaydı silmek istediğinize eminmisiniz?", "Dikkat", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
                 string id = (combo.SelectedItem as ComboboxItem).Value.ToString();

@@ -101,7 +101,7 @@ namespace HTakip.tanimlar
             }
             else if (siliptal.Tag.ToString() == "sil")
             {
-                if(MessageBox.Show("Seçili kaydı silmek istediğinize eminmisiniz?", "Dikkat", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+                if(MessageBox.Show("Seçili kaydı silmek istediğinize eminmisiniz?", "Dikkat", MessageBoxButtons.YesNoCancel) == DialogResult.Yes && birimListesiGrid.CurrentRow != null)
                 {
                     string id = birimListesiGrid.Rows[birimListesiGrid.CurrentRow.Index].Cells[0].Value.ToString();
                     string queryText = "DELETE from unit WHERE id='"+MySqlHelper.EscapeString(id)+"'";
@@ -184,7 +184,7 @@ namespace HTakip.tanimlar
                     }
 
                 }
-                else if (saveType == "update")
+                else if (saveType == "update" && birimListesiGrid.CurrentRow != null)
                 {
                     queryText = "UPDATE unit SET unit_name='" + MySqlHelper.EscapeString(tb_unit_name.Text) + "', unit_code='" + MySqlHelper.EscapeString(tb_unit_code.Text) +
                                 "' WHERE id=" + birimListesiGrid.Rows[birimListesiGrid.CurrentRow.Index].Cells[0].Value.ToString();
@@ -227,10 +227,12 @@ namespace HTakip.tanimlar
                         btnYeniKaydet.PerformClick();
                     break;
                 case "F5":
-                    siliptal.PerformClick();
+                    if (siliptal.Tag.ToString() == "iptal")
+                        siliptal.PerformClick();
                     break;
                 case "F6":
-                    siliptal.PerformClick();
+                    if (siliptal.Tag.ToString() == "sil")
+                        siliptal.PerformClick();
                     break;
             }
         }
@@ -467,6 +469,7 @@ namespace HTakip.tanimlar
             StartPosition = FormStartPosition.CenterParent;
             Tag = "tanimlarToolStripMenuItem";
             Text = "Birim Tanımları";
+            KeyPreview = true;
             FormClosing += birimler_FormClosing;
             Load += birimler_Load;
             KeyDown += birimler_KeyDown;

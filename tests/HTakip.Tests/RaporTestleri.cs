@@ -74,7 +74,7 @@ namespace HTakip.Tests
             int borclu = cari("C1", "Ayşe"), alacakli = cari("C2", "Burak"), kapali = cari("C3", "Cem");
             db.insert("INSERT INTO carihareket (cariid, tarih, evrakno, hareket_turu, tutar) VALUES " +
                 "(" + borclu + ", CURDATE(), 'F1', 'Satış', 500), (" + borclu + ", CURDATE(), 'T1', 'Tahsilat', 200), " +
-                "(" + alacakli + ", CURDATE(), 'F2', 'Satış', 100), (" + alacakli + ", CURDATE(), 'T2', 'Tahsilat', 250), " +
+                "(" + alacakli + ", CURDATE(), 'F2', 'Satış', 100), (" + alacakli + ", CURDATE(), 'T2', 'Tahsilat', 250), (" + alacakli + ", CURDATE(), 'I2', 'İndirim', 50), " +
                 "(" + kapali + ", CURDATE(), 'F3', 'Satış', 100), (" + kapali + ", CURDATE(), 'I3', 'İndirim', 100)");
             cariDurum ekran = menudenAc<cariDurum>("cariDurumToolStripMenuItem");
             DataGridView cariler = alan<DataGridView>(ekran, "baGrid");
@@ -83,14 +83,21 @@ namespace HTakip.Tests
             Assert.Equal("300,00", alan<Label>(ekran, "lblAlt").Text);
 
             alan<RadioButton>(ekran, "rbAlacakli").PerformClick();
-            Assert.Equal(new[] { "C2 Burak 150,00" }, satirlar(cariler, "cari_code", "cari", "bakiye"));
+            Assert.Equal(new[] { "C2 Burak 200,00" }, satirlar(cariler, "cari_code", "cari", "bakiye"));
             Assert.Equal("Toplam Borç", alan<Label>(ekran, "lblTop").Text);
 
             cariler.CurrentCell = cariler.Rows[0].Cells["cari"];
-            Assert.Equal(new[] { "F2 Satış 100,00 0.00", "T2 Tahsilat 0.00 150,00" },
-                satirlar(alan<DataGridView>(ekran, "islemGrid"), "chevrakno", "chislem", "chborc", "chalacak"));
+            DataGridView islemler = alan<DataGridView>(ekran, "islemGrid");
+            Assert.Equal(new[] { "F2 Satış 100,00 0.00 100,00 0.00", "T2 Tahsilat 0.0 250,00 0.00 150,00", "I2 İndirim 0.00 50,00 0.00 200,00" },
+                satirlar(islemler, "chevrakno", "chislem", "chgiden", "chgelen", "chborc", "chalacak"));
             Assert.Equal("Alacak Bakiye", alan<Label>(ekran, "lblBakiye").Text);
-            Assert.Equal("150,00", alan<Label>(ekran, "txtBakiye").Text);
+            Assert.Equal("200,00", alan<Label>(ekran, "txtBakiye").Text);
+
+            //Listede cari kalmayınca önceki carinin hareketleri gösterilmez
+            db.insert("DELETE FROM carihareket WHERE cariid=" + borclu);
+            alan<RadioButton>(ekran, "rbBorclu").PerformClick();
+            Assert.Empty(satirlar(cariler, "cari"));
+            Assert.False(islemler.Visible);
         }
     }
 }

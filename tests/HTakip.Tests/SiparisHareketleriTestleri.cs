@@ -143,6 +143,10 @@ namespace HTakip.Tests
 
             tikla("btnChangeDriver");
             Assert.Equal("2", alan<Label>(ekran, "lblisAdedi").Text);
+            bool uyarildi = false;
+            acilinca(f => f.GetType().Name == "MessageBoxForm", kutu => { uyarildi = true; kutu.Close(); });
+            tikla("btnSaveDriver");
+            Assert.True(uyarildi);
             ListBox liste = alan<ListBox>(ekran, "soforListesi");
             liste.SelectedIndex = liste.FindStringExact("Veli");
             cevapla("Yes");
@@ -247,6 +251,7 @@ namespace HTakip.Tests
             Assert.Contains("80,00 TL", html);
             Assert.Contains(">SO&nbsp;</td>", html);
             Assert.Contains("SO:Saçak onarımı", html);
+            Assert.Equal(html.Split(new[] { "<tr>" }, StringSplitOptions.None).Length, html.Split(new[] { "</tr>" }, StringSplitOptions.None).Length);
             Assert.DoesNotContain("Zeynep", html);
 
             db.insert("UPDATE siparis SET siparis_teslim=NULL WHERE id=" + mehmet);

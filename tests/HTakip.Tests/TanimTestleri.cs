@@ -76,6 +76,25 @@ namespace HTakip.Tests
             alan<Button>(ekran, "siliptal").PerformClick();
             Assert.Empty(satirlar(grid, "unit_code", "unit_name"));
             Assert.Equal("0", deger("SELECT COUNT(*) FROM unit"));
+
+            //Boş listede silme onayı ve düzenleme kaydı çökmez
+            cevapla("Yes");
+            alan<Button>(ekran, "siliptal").PerformClick();
+            alan<Button>(ekran, "duzenlekaydet").PerformClick();
+            yeniKaydet.PerformClick();
+
+            //Kısayollar kutudayken de çalışır: düzenlerken F6 (Sil) iptal etmez, F5 (İptal) eder
+            yeniKaydet.PerformClick();
+            tus(kod, Keys.F6);
+            Assert.Equal("kaydet", yeniKaydet.Tag);
+            tus(kod, Keys.F5);
+            Assert.Equal("yeni", yeniKaydet.Tag);
+        }
+
+        //Tuşa kutudayken basılmış gibi: tuş iletisi kutudan forma ulaşır
+        private static void tus(Control kutu, Keys tus)
+        {
+            cagir(kutu, "ProcessKeyMessage", Message.Create(kutu.Handle, 0x100, (IntPtr)tus, IntPtr.Zero));
         }
 
         [Fact]
@@ -120,6 +139,17 @@ namespace HTakip.Tests
             alan<Button>(ekran, "deleteDistrict").PerformClick();
             Assert.Equal("0", deger("SELECT COUNT(*) FROM district WHERE id=" + mahalle));
             Assert.Empty(mahalleler.Items);
+
+            //Listede olmayan site adı düzenlenmek istenince hata bildirilir; şehir seçili değilken şehir düzenleme ve ilçe ekleme çökmez
+            SuggestComboBox siteler = alan<SuggestComboBox>(ekran, "cmbSite");
+            siteler.Text = "Yok Sitesi";
+            bool uyarildi = false;
+            acilinca(f => f.GetType().Name == "MessageBoxForm", kutu => { uyarildi = true; kutu.Close(); });
+            alan<Button>(ekran, "editSite").PerformClick();
+            Assert.True(uyarildi);
+            alan<SuggestComboBox>(ekran, "cmbCity").SelectedIndex = -1;
+            alan<Button>(ekran, "editCity").PerformClick();
+            alan<Button>(ekran, "addTown").PerformClick();
         }
 
         [Fact]
